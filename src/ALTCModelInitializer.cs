@@ -71,7 +71,7 @@ namespace CopyToSmartphone
                 {
                     // All migrated items are recorded as outgoing; the old date text must match
                     // this exact pattern or the whole batch fails.
-                    context.historyItems.Add(new HistoryItemEntity { Direction = Direction.Outgoing, DateTime = DateTime.ParseExact(historyItem.DateTime, "yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), DeviceName = historyItem.DeviceName, Text = historyItem.Text });
+                    context.historyItems.Add(new HistoryItemEntity { Direction = (int)HistoryDirectionEnum.To, DateTime = DateTime.ParseExact(historyItem.DateTime, "yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), DeviceName = historyItem.DeviceName, Text = historyItem.Text });
                 }
             }
             catch (Exception ex)

@@ -6,6 +6,8 @@ using System.Windows.Forms;
 
 namespace CopyToSmartphone.Lib.Controllers
 {
+    using PrisaNix.Apis.instacopyweb.Ctspendpoint.v1.Data;
+
     public class AddDeviceController
     {
         public event RegisterSuccessDelegate OnRegistrationSucceeded;

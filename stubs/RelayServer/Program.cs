@@ -1,0 +1,2 @@
+// PLACEHOLDER (service issue)
+namespace RelayServer { public static class Program { public static void Main(string[] args) { } } }
