@@ -61,14 +61,14 @@ namespace CopyToSmartphone.Lib.Web
                 // Retry backoff grows cubically: retries 1 to 4 wait 1, 8, 27 and 64 seconds.
                 Thread.Sleep((int)Math.Pow(retryCount, 3) * 1000);
 
-                string result = webClient.DownloadString("https://www.updates.example/versionPC?p=" + p);
+                string result = webClient.DownloadString(Properties.Settings.Default.UpdateBaseUri + "versionPC?p=" + p);
 
                 var remoteVersion = VersionHelper.getVersionIntFromString(result);
                 var localVersion = VersionHelper.getCurrentVersionInt();
 
                 if (remoteVersion > localVersion)
                 {
-                    string changelog = webClient.DownloadString("https://www.updates.example/changelogPC?p=" + p);
+                    string changelog = webClient.DownloadString(Properties.Settings.Default.UpdateBaseUri + "changelogPC?p=" + p);
                     changelog = changelog.Replace("\n", Environment.NewLine);
                     // Trims the ".000" padding for display, for example "2.1.000" becomes "2.1".
                     result = result.Replace(".000", "");

@@ -10,7 +10,7 @@ namespace PrisaNix.Apis.instacopyweb.Ctspendpoint.v1
     public static Google.Apis.Discovery.DiscoveryVersion DiscoveryVersionUsed;
     /// <summary>Constructs a new service.</summary>
     public CtspendpointService() :
-      this(new Google.Apis.Services.BaseClientService.Initializer()) {}
+      this(new Google.Apis.Services.BaseClientService.Initializer() { HttpClientFactory = Google.Apis.Http.HttpClientFactory.ForProxy(CopyToSmartphone.Program.proxyController.GetWebProxy()) }) {}
 
     /// <summary>Constructs a new service.</summary>
     /// <param name="initializer">The service initializer.</param>
@@ -40,7 +40,7 @@ namespace PrisaNix.Apis.instacopyweb.Ctspendpoint.v1
     {
       get
       {
-        return "https://ctsp-service.example/_ah/api/ctspendpoint/v1/";
+        return CopyToSmartphone.Properties.Settings.Default.ServiceBaseUri;
       }
     }
 
@@ -448,6 +448,71 @@ namespace PrisaNix.Apis.instacopyweb.Ctspendpoint.v1
               IsRequired = true,
               ParameterType = "path",
               DefaultValue = null,
+              Pattern = null,
+            });
+      }
+    }
+  }
+
+  ///<summary>A base abstract class for Ctspendpoint requests.</summary>
+  public abstract class CtspendpointBaseServiceRequest<TResponse> : Google.Apis.Requests.ClientServiceRequest<TResponse>
+  {
+    ///<summary>Constructs a new CtspendpointBaseServiceRequest instance.</summary>
+    protected CtspendpointBaseServiceRequest(Google.Apis.Services.IClientService service)
+      : base(service)
+    {
+    }
+
+    /// <summary>Data format for the response.</summary>
+    [Google.Apis.Util.RequestParameterAttribute("alt", Google.Apis.Util.RequestParameterType.Query)]
+    public virtual System.Nullable<AltEnum> Alt { get; set; }
+
+    /// <summary>Data format for the response.</summary>
+    public enum AltEnum
+    {
+      /// <summary>Responses with Content-Type of application/json</summary>
+      [Google.Apis.Util.StringValueAttribute("json")]
+      Json,
+    }
+
+    /// <summary>Selector specifying which fields to include in a partial response.</summary>
+    [Google.Apis.Util.RequestParameterAttribute("fields", Google.Apis.Util.RequestParameterType.Query)]
+    public virtual string Fields { get; set; }
+
+    /// <summary>API key. Required unless you provide an OAuth 2.0 token.</summary>
+    [Google.Apis.Util.RequestParameterAttribute("key", Google.Apis.Util.RequestParameterType.Query)]
+    public virtual string Key { get; set; }
+
+    /// <summary>OAuth 2.0 token for the current user.</summary>
+    [Google.Apis.Util.RequestParameterAttribute("oauth_token", Google.Apis.Util.RequestParameterType.Query)]
+    public virtual string OauthToken { get; set; }
+
+    /// <summary>Returns response with indentations and line breaks.</summary>
+    [Google.Apis.Util.RequestParameterAttribute("prettyPrint", Google.Apis.Util.RequestParameterType.Query)]
+    public virtual System.Nullable<bool> PrettyPrint { get; set; }
+
+    /// <summary>Available to use for quota purposes for server-side applications.</summary>
+    [Google.Apis.Util.RequestParameterAttribute("quotaUser", Google.Apis.Util.RequestParameterType.Query)]
+    public virtual string QuotaUser { get; set; }
+
+    /// <summary>IP address of the site where the request originates.</summary>
+    [Google.Apis.Util.RequestParameterAttribute("userIp", Google.Apis.Util.RequestParameterType.Query)]
+    public virtual string UserIp { get; set; }
+
+    /// <summary>Initializes Ctspendpoint parameter list.</summary>
+    protected override void InitParameters()
+    {
+      base.InitParameters();
+      // The shared query parameters; the request classes add their path parameters after these.
+      foreach (string name in new[] { "alt", "fields", "key", "oauth_token", "prettyPrint", "quotaUser", "userIp" })
+      {
+        RequestParameters.Add(
+            name, new Google.Apis.Discovery.Parameter
+            {
+              Name = name,
+              IsRequired = false,
+              ParameterType = "query",
+              DefaultValue = name == "alt" ? "json" : name == "prettyPrint" ? "true" : null,
               Pattern = null,
             });
       }
