@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Data.Common;
 using System.Data.Entity;
 using System.Data.SQLite;
+using System.IO;
 
 namespace CopyToSmartphone
 {
@@ -27,6 +28,8 @@ namespace CopyToSmartphone
             },
         true)
         {
+            // The settings folder does not exist until settings are first saved.
+            Directory.CreateDirectory(configPath);
             this.Configuration.ProxyCreationEnabled = true;
             this.Configuration.LazyLoadingEnabled = true;
         }

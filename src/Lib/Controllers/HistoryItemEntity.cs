@@ -3,6 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
+using System.Data.Entity;
+using System.Linq;
 using System.Threading;
 
 namespace CopyToSmartphone.Lib.Controllers
@@ -45,6 +47,14 @@ namespace CopyToSmartphone.Lib.Controllers
         public const int DIRECTION_TO_PC = 0,
                          DIRECTION_TO_DEVICE = 1;
 
+        public static void setupCache()
+        {
+            using (var context = new ALTCModel())
+            {
+                HistoryItemCache.populateCache(context.historyItems.OrderBy(i => i.DateTime).ToList());
+            }
+        }
+
         public static List<HistoryItemEntity> getHistoryItems()
         {
            return HistoryItemCache.getAll();
@@ -81,6 +91,44 @@ namespace CopyToSmartphone.Lib.Controllers
 
                 // Runs inside the lock after the save so the count already includes the new item.
                 truncate();
+            }
+        }
+
+        /// <summary>
+        /// Deletes all but the newest MAX_ITEM_COUNT rows and drops the deleted ones from the cache.
+        /// </summary>
+        private static void truncate()
+        {
+            using (var context = new ALTCModel())
+            {
+                // Only keys are read: loading whole rows would encrypt every Text again. Skipped in
+                // memory: the SQLite provider writes an OFFSET without LIMIT, which SQLite rejects.
+                List<long> removed = context.historyItems.OrderByDescending(i => i.DateTime).Select(i => i.Id).AsEnumerable().Skip(MAX_ITEM_COUNT).ToList();
+
+                foreach (long id in removed)
+                {
+                    context.Entry(new HistoryItemEntity { Id = id }).State = EntityState.Deleted;
+                }
+
+                context.SaveChanges();
+
+                foreach (HistoryItemEntity item in getHistoryItems().Where(i => removed.Contains(i.Id)))
+                {
+                    HistoryItemCache.removeItem(item);
+                }
+            }
+        }
+
+        private static void removeFromDB(HistoryItemEntity item)
+        {
+            lock (locker)
+            {
+                // Attached by its key, so the cached instance can be deleted through a new context.
+                using (var context = new ALTCModel())
+                {
+                    context.Entry(item).State = EntityState.Deleted;
+                    context.SaveChanges();
+                }
             }
         }
     }
