@@ -24,6 +24,7 @@ namespace CopyToSmartphone.Tests
             PointAt(port);
             Settings.Default.ProxyMode = 0;
             Program.proxyController = new ProxyController();
+            DeviceEntity.setupCache();
         }
 
         public void Dispose()
@@ -96,9 +97,13 @@ namespace CopyToSmartphone.Tests
         public void ProxyController_ThreeModesFromSavedSettings()
         {
             var target = new Uri("http://relay.example/");
+            string copyKey = Settings.Default.HKKeyCopy;
             Program.proxyController.SaveToSettings(2, true, "http://proxy.example", 3128, "ann", "secret");
             Assert.NotEqual("secret", Settings.Default.ProxyPassword);
 
+            // Read back from the saved file, as at the next start; settings left alone keep their values.
+            Settings.Default.Reload();
+            Assert.Equal(copyKey, Settings.Default.HKKeyCopy);
             var restarted = new ProxyController();
             IWebProxy manual = restarted.GetWebProxy();
             Assert.Equal(new Uri("http://proxy.example:3128/"), manual.GetProxy(target));
