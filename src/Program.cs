@@ -196,8 +196,9 @@ namespace CopyToSmartphone
 
         static void mainForm_OnMinimizeEvent()
         {
-            mainForm.Hide();
+            // Before Hide: under Mono a change of ShowInTaskbar re-creates the window and shows it.
             mainForm.ShowInTaskbar = false;
+            mainForm.Hide();
         }
 
         #region "Tray icon"

@@ -1,10 +1,13 @@
 using CopyToSmartphone.Lib.Controllers;
 using CopyToSmartphone.Lib.Gen;
+using CopyToSmartphone.Lib.Web;
+using CopyToSmartphone.Properties;
 using CopyToSmartphone.UserControls.Gen;
 using CopyToSmartphone.UserControls.Settings;
 using System;
-using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,28 +20,80 @@ namespace CopyToSmartphone.Tests
             return new HistoryItemEntity { DeviceName = "Phone", Text = text, DateTime = time, Direction = (int)HistoryDirectionEnum.To };
         }
 
-        private static HistoryItemEntity[] shown(HistoryPanel panel)
+        private static string[] shown(HistoryPanel panel)
         {
-            return panel.Controls[0].Controls.OfType<HistoryItemPanel>().Select(p => p.item).ToArray();
+            return panel.Controls[0].Controls.OfType<HistoryItemPanel>().Select(p => p.item.Text).ToArray();
+        }
+
+        private static void waitFor(Func<bool> condition)
+        {
+            for (int i = 0; i < 200 && !condition(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            Assert.True(condition());
         }
 
         [Fact]
         public void ActivityFeedShowsItemsNewestFirstAddsOnTopAndRemoves()
         {
-            HistoryItemEntity older = item("older", DateTime.Now.AddHours(-2)), newer = item("newer", DateTime.Now);
-            // The cache is loaded oldest first, as from the database.
-            HistoryItemCache.populateCache(new List<HistoryItemEntity> { older, newer });
+            using (var context = new ALTCModel())
+            {
+                context.historyItems.RemoveRange(context.historyItems);
+                context.historyItems.Add(item("older", DateTime.Now.AddHours(-2)));
+                context.historyItems.Add(item("newer", DateTime.Now));
+                context.SaveChanges();
+            }
+            HistoryItemEntity.setupCache();
             var panel = new HistoryPanel();
-            Assert.Equal(new[] { newer, older }, shown(panel));
+            Assert.Equal(new[] { "newer", "older" }, shown(panel));
 
             panel.Controls[0].Controls.OfType<HistoryItemPanel>().First().ContextMenuStrip.Items["menuItemRemove"].PerformClick();
-            Assert.Equal(new[] { older }, shown(panel));
-            Assert.Equal(new[] { older }, HistoryItemEntity.getHistoryItems());
+            Assert.Equal(new[] { "older" }, shown(panel));
 
-            HistoryItemEntity latest = item("latest", DateTime.Now);
-            HistoryItemCache.addItem(latest);
+            // A copy adds its item, then the window puts it on top.
+            HistoryItemEntity.addItem(item("latest", DateTime.Now));
             panel.addLatestItemToTop();
-            Assert.Equal(new[] { latest, older }, shown(panel));
+            Assert.Equal(new[] { "latest", "older" }, shown(panel));
+
+            // After a restart the removed item stays away.
+            waitFor(() => { using (var context = new ALTCModel()) return context.historyItems.Count() == 2; });
+            HistoryItemEntity.setupCache();
+            Assert.Equal(new[] { "latest", "older" }, shown(new HistoryPanel()));
+        }
+
+        [Fact]
+        public void FirstStartRegistersTheCodeFromThePhoneAndStoresThisPCsId()
+        {
+            int port = RelayServer.Server.FreePort();
+            var server = new RelayServer.Server(port, "1.0.000", "");
+            server.Start();
+            string api = "http://127.0.0.1:" + port + "/_ah/api/ctspendpoint/v1/";
+            Settings.Default["ServiceBaseUri"] = api;
+            Settings.Default.ProxyMode = 0;
+            Settings.Default.PCID = "";
+            Program.proxyController = new ProxyController();
+            DeviceEntity.setupCache();
+            string gcmID = "phone-" + Guid.NewGuid();
+            string code = new WebClient().UploadString(api + "registerDevice/" + gcmID, "").Split('"')[5];
+
+            bool registered = false;
+            var form = new RegisterPCForm();
+            form.OnRegisterSuccess += () => registered = true;
+            form.Show();
+            form.Controls["txtDeviceName"].Text = "Pixel";
+            form.Controls["txtDeviceID1"].Text = code.Substring(0, 4);
+            ((Button)form.Controls["btnRegister"]).PerformClick();
+            Assert.Equal("Invalid Code", form.Controls["lblError"].Text);
+
+            form.Controls["txtDeviceID2"].Text = code.Substring(4);
+            ((Button)form.Controls["btnRegister"]).PerformClick();
+            waitFor(() => registered);
+            Assert.Equal("Pixel", DeviceEntity.getDevices().Single(d => d.GCMID == gcmID).Name);
+            Assert.NotEmpty(Encryption.Decrypt(Settings.Default.PCID));
+            form.Dispose();
+            server.Stop();
         }
 
         [Fact]
