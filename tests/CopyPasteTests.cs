@@ -21,6 +21,20 @@ namespace CopyToSmartphone.Tests
     {
         private readonly RelayServer.Server server;
         private readonly string api;
+        private readonly StatusRecorder status = new StatusRecorder();
+
+        /// <summary>
+        /// Keeps the last status the program showed.
+        /// </summary>
+        private class StatusRecorder : IStatusListener
+        {
+            public string body;
+
+            public void showStatus(bool executing, NotifyIcon trayIcon, string title, string body, ToolTipIcon icon)
+            {
+                this.body = body;
+            }
+        }
 
         public CopyPasteTests()
         {
@@ -41,12 +55,14 @@ namespace CopyToSmartphone.Tests
             Program.mainForm = new CopyToSmartphoneForm();
             Program.mainForm.Show();
             Program.mainForm.Hide();
+            UI.statusListener = status;
         }
 
         public void Dispose()
         {
             server.Stop();
             Program.mainForm.Dispose();
+            UI.statusListener = null;
         }
 
         /// <summary>
@@ -89,6 +105,7 @@ namespace CopyToSmartphone.Tests
             WaitUntilDone();
 
             Assert.Equal("to the phone", server.Clipboard(phone.GCMID));
+            Assert.Equal("Text copied to Pixel", status.body);
             Assert.Equal(new object[] { "Pixel", "to the phone", HistoryItemEntity.DIRECTION_TO_DEVICE }, new object[] { Latest().DeviceName, Latest().Text, Latest().Direction });
         }
 
@@ -102,6 +119,7 @@ namespace CopyToSmartphone.Tests
             WaitUntilDone();
 
             Assert.Same(before, Latest());
+            Assert.Contains("please re-add the device", status.body);
         }
 
         [Fact]
@@ -114,6 +132,7 @@ namespace CopyToSmartphone.Tests
             WaitUntilDone();
 
             Assert.Equal("from the phone", Clipboard.GetText());
+            Assert.Equal("Text pasted from Pixel", status.body);
             Assert.Equal(new object[] { "Pixel", "from the phone", HistoryItemEntity.DIRECTION_TO_PC }, new object[] { Latest().DeviceName, Latest().Text, Latest().Direction });
         }
 
@@ -128,6 +147,7 @@ namespace CopyToSmartphone.Tests
 
             Assert.Equal("kept", Clipboard.GetText());
             Assert.Same(before, Latest());
+            Assert.Contains("no text", status.body);
         }
 
         private static void StoreDevices(params DeviceEntity[] phones)
@@ -155,13 +175,17 @@ namespace CopyToSmartphone.Tests
         }
 
         [Fact]
-        public void CopyHotkey_WithOneDevice_CopiesToIt()
+        public void CopyHotkey_WithoutDevice_AsksForOne_WithOneDevice_CopiesToIt()
         {
             DeviceEntity phone = Phone();
-            StoreDevices(phone);
+            StoreDevices();
             Clipboard.SetText("by hotkey");
             var window = new HKWindow();
 
+            PressHotkey(window, Program.hotkeyIDCopy);
+            Assert.Contains("add at least one device", status.body);
+
+            StoreDevices(phone);
             PressHotkey(window, Program.hotkeyIDCopy);
             WaitUntilDone();
             Release(window);
