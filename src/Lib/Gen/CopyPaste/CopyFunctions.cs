@@ -20,7 +20,14 @@ namespace CopyToSmartphone.Lib.Gen.CopyPaste
         /// </summary>
         public static void ExecuteFromTray(DeviceEntity device, CopyToSmartphoneForm form)
         {
-            string text = Clipboard.GetText();
+            string text = null;
+            try
+            {
+                text = Clipboard.GetText();
+            }
+            // Mono throws when the clipboard holds only data it cannot read as text, such as an
+            // image; that counts as no text.
+            catch { }
 
             if (string.IsNullOrEmpty(text))
             {
