@@ -46,8 +46,6 @@ namespace CopyToSmartphone
 
         private void CopyToSmartphoneForm_Load(object sender, EventArgs e)
         {
-            // Mono raises Load again whenever the hidden form's handle is re-created; build once.
-            if (historyPanel != null) return;
             // Panels are created on Load rather than in the constructor, so they exist only once
             // the form is first loaded.
             this.historyPanel = new HistoryPanel();

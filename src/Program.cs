@@ -196,9 +196,8 @@ namespace CopyToSmartphone
 
         static void mainForm_OnMinimizeEvent()
         {
-            // Before Hide: under Mono a change of ShowInTaskbar re-creates the window and shows it.
-            mainForm.ShowInTaskbar = false;
             mainForm.Hide();
+            mainForm.ShowInTaskbar = false;
         }
 
         #region "Tray icon"

@@ -16,6 +16,7 @@ namespace MetroFramework.Forms
         private static readonly Font headerFont = new Font("Segoe UI Light", 24, GraphicsUnit.Pixel);
         private string theme;
         private bool displayHeader = true;
+        private bool showInTaskbar = true;
 
         public MetroForm()
         {
@@ -56,6 +57,24 @@ namespace MetroFramework.Forms
             {
                 displayHeader = value;
                 Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// Under Mono a change of ShowInTaskbar re-creates the window, which shows it again, restacks
+        /// its controls in reverse and raises Load once more; once the window exists the value is
+        /// only kept.
+        /// </summary>
+        public new bool ShowInTaskbar
+        {
+            get { return showInTaskbar; }
+            set
+            {
+                showInTaskbar = value;
+                if (!IsHandleCreated)
+                {
+                    base.ShowInTaskbar = value;
+                }
             }
         }
 
