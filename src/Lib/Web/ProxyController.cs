@@ -14,27 +14,17 @@ namespace CopyToSmartphone.Lib.Web
         /// </summary>
         internal Properties.Settings config = Properties.Settings.Default;
 
-        public string proxyAddress;
-        public int proxyPort;
-        public string proxyUser;
-        public string proxyPassword;
+        public string proxyAddress { get { return config.ProxyAddress; } }
+        public int proxyPort { get { return config.ProxyPort; } }
+        public string proxyUser { get { return config.ProxyUser; } }
 
-        public ProxyController()
-        {
-            proxyAddress = config.ProxyAddress;
-            proxyPort = config.ProxyPort;
-            proxyUser = config.ProxyUser;
-            // The password is kept encrypted in the settings.
-            proxyPassword = Encryption.Decrypt(config.ProxyPassword);
-        }
+        /// <summary>
+        /// The password is kept encrypted in the settings.
+        /// </summary>
+        public string proxyPassword { get { return Encryption.Decrypt(config.ProxyPassword); } }
 
         public void SaveToSettings(int mode, bool auth, string address, int port, string user, string password)
         {
-            proxyAddress = address;
-            proxyPort = port;
-            proxyUser = user;
-            proxyPassword = password;
-
             config.ProxyMode = mode;
             config.ProxyAuth = auth;
             config.ProxyAddress = address;
