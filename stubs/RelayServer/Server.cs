@@ -111,13 +111,6 @@ namespace RelayServer
                     Console.WriteLine("  PC paired with phone " + gcmID);
                     return Answer(0, gcmID);
 
-                case "pushToDevice/2":
-                    gcmID = Uri.UnescapeDataString(segments[1]);
-                    if (!clipboards.ContainsKey(gcmID)) return Unknown(gcmID);
-                    clipboards[gcmID] = Text(segments[2]);
-                    Console.WriteLine("  phone " + gcmID + " clipboard: " + clipboards[gcmID]);
-                    return Answer(0, "");
-
                 case "startPushToPC/2":
                     gcmID = Uri.UnescapeDataString(segments[2]);
                     if (!clipboards.ContainsKey(gcmID)) return Unknown(gcmID);
@@ -125,10 +118,11 @@ namespace RelayServer
                     Console.WriteLine("  phone " + gcmID + " sent to PC " + Uri.UnescapeDataString(segments[1]) + ": " + clipboards[gcmID]);
                     return Answer(0, clipboards[gcmID]);
 
-                case "pushToPC/3":
-                    gcmID = Uri.UnescapeDataString(segments[2]);
+                case "pushToDevice/2": // the copy job: pushToDevice/{gcmID}/{pushString}
+                case "pushToPC/3":     // the phone app's own: pushToPC/{pcID}/{gcmID}/{pushString}
+                    gcmID = Uri.UnescapeDataString(segments[segments.Length - 2]);
                     if (!clipboards.ContainsKey(gcmID)) return Unknown(gcmID);
-                    clipboards[gcmID] = Text(segments[3]);
+                    clipboards[gcmID] = Text(segments[segments.Length - 1]);
                     Console.WriteLine("  phone " + gcmID + " clipboard: " + clipboards[gcmID]);
                     return Answer(0, "");
             }
