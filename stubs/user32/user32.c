@@ -89,7 +89,6 @@ static int openDisplay(void)
         display = XOpenDisplay(NULL);
         if (display)
         {
-            XSelectInput(display, DefaultRootWindow(display), KeyPressMask);
             pthread_create(&listener, NULL, listenForKeys, NULL);
             pthread_detach(listener);
         }
@@ -97,17 +96,11 @@ static int openDisplay(void)
     return display != NULL;
 }
 
-/* Grabs or releases the key on the root window; a grab is refused when another client holds it. */
-static int grab(struct hotkey *h, int on)
+/* Grabs the key on the root window; refused when another client holds it. */
+static int grab(struct hotkey *h)
 {
     if (!openDisplay())
         return 1;
-    if (!on)
-    {
-        XUngrabKey(display, h->keycode, h->mask, DefaultRootWindow(display));
-        XFlush(display);
-        return 1;
-    }
     h->mask = (h->modifiers & MOD_ALT ? Mod1Mask : 0) | (h->modifiers & MOD_CONTROL ? ControlMask : 0)
         | (h->modifiers & MOD_SHIFT ? ShiftMask : 0) | (h->modifiers & MOD_WIN ? Mod4Mask : 0);
     /* Virtual-key codes of letters and digits are their upper-case characters; X keysyms of letters are lower case. */
@@ -133,7 +126,7 @@ int RegisterHotKey(void *window, int id, unsigned int modifiers, unsigned int ke
     h->id = id;
     h->modifiers = modifiers;
     h->key = key;
-    if (!grab(h, 1))
+    if (!grab(h))
     {
         free(h);
         return 0;
@@ -156,7 +149,11 @@ int UnregisterHotKey(void *window, int id)
         if (h->window == window && h->id == id)
         {
             *p = h->next;
-            grab(h, 0);
+            if (display)
+            {
+                XUngrabKey(display, h->keycode, h->mask, DefaultRootWindow(display));
+                XFlush(display);
+            }
             free(h);
             found = 1;
         }
