@@ -18,6 +18,9 @@
 #define MOD_WIN 0x8
 #define GRABBED_MASKS (Mod1Mask | ControlMask | ShiftMask | Mod4Mask)
 
+/* Windows' hotkeys fire whatever the lock keys are, so each combination is grabbed also with CapsLock and NumLock. */
+static const unsigned int lockMasks[] = { 0, LockMask, Mod2Mask, LockMask | Mod2Mask };
+
 struct hotkey
 {
     void *window;
@@ -96,9 +99,20 @@ static int openDisplay(void)
     return display != NULL;
 }
 
+static void ungrab(struct hotkey *h)
+{
+    int i;
+
+    for (i = 0; i < 4; i++)
+        XUngrabKey(display, h->keycode, h->mask | lockMasks[i], DefaultRootWindow(display));
+    XFlush(display);
+}
+
 /* Grabs the key on the root window; refused when another client holds it. */
 static int grab(struct hotkey *h)
 {
+    int i;
+
     if (!openDisplay())
         return 1;
     h->mask = (h->modifiers & MOD_ALT ? Mod1Mask : 0) | (h->modifiers & MOD_CONTROL ? ControlMask : 0)
@@ -107,9 +121,12 @@ static int grab(struct hotkey *h)
     h->keycode = XKeysymToKeycode(display, tolower(h->key));
     grabRefused = 0;
     previousHandler = XSetErrorHandler(onError);
-    XGrabKey(display, h->keycode, h->mask, DefaultRootWindow(display), False, GrabModeAsync, GrabModeAsync);
+    for (i = 0; i < 4; i++)
+        XGrabKey(display, h->keycode, h->mask | lockMasks[i], DefaultRootWindow(display), False, GrabModeAsync, GrabModeAsync);
     XSync(display, False);
     XSetErrorHandler(previousHandler);
+    if (grabRefused)
+        ungrab(h);
     return !grabRefused;
 }
 
@@ -150,10 +167,7 @@ int UnregisterHotKey(void *window, int id)
         {
             *p = h->next;
             if (display)
-            {
-                XUngrabKey(display, h->keycode, h->mask, DefaultRootWindow(display));
-                XFlush(display);
-            }
+                ungrab(h);
             free(h);
             found = 1;
         }

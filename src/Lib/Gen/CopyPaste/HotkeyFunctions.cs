@@ -51,6 +51,8 @@ namespace CopyToSmartphone.Lib.Gen.CopyPaste
                 selectDeviceForm.OnDeviceSelected += action;
                 selectDeviceForm.OnNoDeviceSelected += Program.handlePushCancelled;
                 selectDeviceForm.Show();
+                // Mono's Show leaves the focus where it was; the picker's digit keys need it.
+                selectDeviceForm.Activate();
             }
         }
     }
