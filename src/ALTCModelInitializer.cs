@@ -20,8 +20,8 @@ namespace CopyToSmartphone
 
         protected override void Seed(ALTCModel context)
         {
-            // Devices migrate before history; both are saved together by the single SaveChanges
-            // below.
+            // Devices migrate before history; each is saved before its old setting is cleared, so
+            // a failed save keeps that setting.
             this.migrateDevices(context);
             this.migrateHistory(context);
 
@@ -45,8 +45,9 @@ namespace CopyToSmartphone
                     context.devices.Add(new DeviceEntity { Name = device.Name, GCMID = device.GCMID });
                 }
 
-                // Cleared only after every device was queued; on failure the old setting is kept
+                // Cleared only after every device was stored; on failure the old setting is kept
                 // for a later try.
+                context.SaveChanges();
                 Properties.Settings.Default.Devices = string.Empty;
                 Properties.Settings.Default.Save();
             }
@@ -80,7 +81,8 @@ namespace CopyToSmartphone
             }
 
             // Cleared even when parsing failed, so unreadable history is dropped rather than
-            // retried.
+            // retried; a failed save throws first and keeps it.
+            context.SaveChanges();
             Properties.Settings.Default.HistoryItems = string.Empty;
             Properties.Settings.Default.Save();
 

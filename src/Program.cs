@@ -71,6 +71,8 @@ namespace CopyToSmartphone
 
             //wait for setup to be completely done
             sync.WaitOne();
+            // Rethrows here whatever setupCache threw, instead of going on with unloaded caches.
+            setup.EndInvoke(setupHandle);
 
             // Created only after both caches are loaded, so anything it reads from them is
             // populated.

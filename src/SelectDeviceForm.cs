@@ -54,8 +54,10 @@ namespace CopyToSmartphone
             pnlDeviceList.Focus();
 
             // The timeout runs on a separate thread started at load, so the countdown begins once
-            // the list is laid out and shown.
+            // the list is laid out and shown. It is a background thread, so it never holds the
+            // program open at exit.
             timeoutThread = new Thread(new ThreadStart(Timeout));
+            timeoutThread.IsBackground = true;
             timeoutThread.Start();
         }
 
@@ -137,7 +139,7 @@ namespace CopyToSmartphone
             {
                 if (OnDeviceSelected != null)
                 {
-                    // Non-digit keys make Convert throw, and the empty catch below swallows that,
+                    // Non-digit keys make Convert throw, and the catch below swallows only that,
                     // so other keys are ignored.
                     var n = Convert.ToInt16(new string(new[] { e.KeyChar }));
 
@@ -161,7 +163,7 @@ namespace CopyToSmartphone
                     }
                 }
             }
-            catch { }
+            catch (FormatException) { }
         }
 
         private void SelectDevice_FormClosing(object sender, FormClosingEventArgs e)

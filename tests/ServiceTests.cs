@@ -94,6 +94,12 @@ namespace CopyToSmartphone.Tests
         }
 
         [Fact]
+        public void Response_WithOnlyACode_PrintsAnEmptyText()
+        {
+            Assert.Equal("0|", new CopyToSmartphone.Lib.Response("0").toString());
+        }
+
+        [Fact]
         public void ProxyController_ThreeModesFromSavedSettings()
         {
             var target = new Uri("http://relay.example/");

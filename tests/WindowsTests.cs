@@ -97,6 +97,37 @@ namespace CopyToSmartphone.Tests
         }
 
         [Fact]
+        public void DevicePanelReportsEveryClick()
+        {
+            var device = new DeviceEntity { Name = "Pixel", GCMID = "phone-1" };
+            int clicks = 0;
+            var panel = new DevicePanel(1, device, false);
+            panel.OnDeviceClicked += d => clicks++;
+            var onClick = typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            onClick.Invoke(panel, new object[] { EventArgs.Empty });
+            onClick.Invoke(panel, new object[] { EventArgs.Empty });
+            Assert.Equal(2, clicks);
+        }
+
+        [Fact]
+        public void NetworkTabSavesNoneAfterTheManualPortWasCleared()
+        {
+            Settings.Default.ProxyMode = 2;
+            Program.proxyController = new ProxyController();
+            var form = new Form();
+            var panel = new NetworkSettingsPanel();
+            form.Controls.Add(panel);
+            form.Show();
+            panel.Controls["txtProxyPort"].Text = "";
+            ((ComboBox)panel.Controls["cmbProxyType"]).SelectedIndex = 0;
+            ((Button)panel.Controls["btnSaveSettings"]).PerformClick();
+            form.Dispose();
+
+            Settings.Default.Reload();
+            Assert.Equal(0, Settings.Default.ProxyMode);
+        }
+
+        [Fact]
         public void UpdateVersionsCompareWithCurrent()
         {
             int current = VersionHelper.getCurrentVersionInt();

@@ -41,9 +41,9 @@ namespace CopyToSmartphone.Lib
                 }
                 catch
                 {
-                    // A non-numeric code leaves the code at zero (success) and skips the text and
-                    // action entirely.
-                    return;
+                    // A non-numeric code is a general failure, not success; the text and action
+                    // are still read.
+                    setResponseCode(CODE_FAIL_GENERAL);
                 }
 
             }
@@ -92,12 +92,12 @@ namespace CopyToSmartphone.Lib
 
         public string toString()
         {
-            // The action is appended with no "|" separator, so this output does not round-trip
-            // through the parsing constructor.
-            string result = responseCode + "" + "|" + responseString.Trim();
+            // The action follows its own "|" separator, so this output parses back through the
+            // parsing constructor; a reply without text gives an empty text.
+            string result = responseCode + "" + "|" + responseString?.Trim();
 
             if (responseAction != null)
-                result += responseAction.toString();
+                result += "|" + responseAction.toString();
 
             return result;
         }

@@ -91,18 +91,21 @@ namespace CopyToSmartphone.UserControls
         {
             var lf = new LicensesForm("Terms of Service", Properties.Resources.tos);
             lf.ShowDialog();
+            lf.Dispose();
         }
 
         private void linkPP_Click(object sender, EventArgs e)
         {
             var lf = new LicensesForm("Privacy Policy", Properties.Resources.pp);
             lf.ShowDialog();
+            lf.Dispose();
         }
 
         private void linkLicenses_Click(object sender, EventArgs e)
         {
             var lf = new LicensesForm("Software Licenses", Properties.Resources.licenses);
             lf.ShowDialog();
+            lf.Dispose();
         }
 
         private void AboutPanel_Load(object sender, EventArgs e)

@@ -73,8 +73,8 @@ namespace CopyToSmartphone.Lib.Controllers
                 return;
             }
 
-            // Called outside the try so a failure while saving the device is not reported as a
-            // registration error.
+            // Called outside the try, since OnRegisterSuccess reports a failure while saving the
+            // device itself.
             OnRegisterSuccess(name, token, action);
         }
 
@@ -113,6 +113,8 @@ namespace CopyToSmartphone.Lib.Controllers
 
                 if (exc.InnerException != null && exc.InnerException.InnerException != null)
                     MessageBox.Show(exc.InnerException.InnerException.Message + Environment.NewLine + exc.InnerException.InnerException.StackTrace);
+
+                OnRegisterError(exc.Message, exc);
             }
         }
 

@@ -56,8 +56,8 @@ namespace CopyToSmartphone.UserControls.Gen
         }
 
         /// <summary>
-        /// Guards against raising the click event more than once; the flag is never reset, so each
-        /// panel reports only its first click.
+        /// Guards against raising the click event again while its handlers still run; the flag is
+        /// reset afterwards, so every later click is reported too.
         /// </summary>
         private bool clickFired = false;
         private void DevicePanel_Click(object sender, EventArgs e)
@@ -65,6 +65,7 @@ namespace CopyToSmartphone.UserControls.Gen
             if (clickFired) return;
             clickFired = true;
             if (OnDeviceClicked != null) OnDeviceClicked(device);
+            clickFired = false;
         }
 
         /// <summary>

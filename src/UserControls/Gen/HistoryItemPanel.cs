@@ -68,6 +68,7 @@ namespace CopyToSmartphone.UserControls.Gen
             }
 
             panel.OnTimeUpdate += panel_OnTimeUpdate;
+            Disposed += (sender, e) => panel.OnTimeUpdate -= panel_OnTimeUpdate;
         }
 
         private void HistoryItemPanel_Load(object sender, EventArgs e)
@@ -82,7 +83,9 @@ namespace CopyToSmartphone.UserControls.Gen
         private void resizeBox(float fontSizePt, int resizeCount = 0)
         {
             Font newFont = new Font("Segoe UI Light", fontSizePt);
+            Font oldFont = lblText.Font;
             lblText.Font = newFont;
+            oldFont.Dispose();
             var size2 = new Size(lblText.Width, lblText.Height);
             Size proposedSize = TextRenderer.MeasureText(lblText.Text, newFont, size2);
             float proportionalIncrease = (float)proposedSize.Width / (float)lblText.Width;

@@ -30,6 +30,9 @@ namespace CopyToSmartphone.UserControls.Settings
 
         private void AddDevices()
         {
+            // The old rows are disposed, not only removed, since the list is rebuilt on every change.
+            for (int i = pnlDevices.Controls.Count - 1; i >= 0; i--)
+                pnlDevices.Controls[i].Dispose();
             pnlDevices.Controls.Clear();
 
             List<Lib.Controllers.DeviceEntity> deviceEntities = Lib.Controllers.DeviceEntity.getDevices();
@@ -86,8 +89,9 @@ namespace CopyToSmartphone.UserControls.Settings
 
         void adder_OnRegistrationSucceeded(string GCMID, PrisaNix.Apis.instacopyweb.Ctspendpoint.v1.Data.ResponseAction action)
         {
-            // Invoke blocks the caller until the handler has run on the UI thread.
-            Invoke(new RegisterDelegate(OnAddDeviceSuccess), GCMID, action);
+            // Invoke blocks the caller until the handler has run on the UI thread. The service's
+            // action is passed on as the program's own ResponseAction, which the handler takes.
+            Invoke(new RegisterDelegate(OnAddDeviceSuccess), GCMID, action == null || action.ActionCode == null ? null : new CopyToSmartphone.Lib.ResponseAction(action.ActionCode.Value, action.ActionParameters));
         }
 
         void adder_OnRegistrationFailed(string message, Exception e)

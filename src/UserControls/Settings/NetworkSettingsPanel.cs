@@ -203,11 +203,13 @@ namespace CopyToSmartphone.UserControls.Settings
             //save settings
             int savemode = ((ProxySetting)cmbProxyType.SelectedItem).mode;
             // Every field is passed whatever the mode, so the address, port and login are stored
-            // even under None or Auto-Detect.
+            // even under None or Auto-Detect, where the port was not checked and may be empty (0).
+            int saveport;
+            int.TryParse(txtProxyPort.Text, out saveport);
             Program.proxyController.SaveToSettings(Convert.ToInt32(savemode), 
                 chkProxyAuthReq.Checked, 
                 txtProxyAddress.Text, 
-                Convert.ToInt32(txtProxyPort.Text), 
+                saveport, 
                 txtProxyUsername.Text, 
                 txtProxyPassword.Text);
 

@@ -7,7 +7,7 @@ namespace PrisaNix.Apis.instacopyweb.Ctspendpoint.v1
     public const string Version = "v1";
 
     /// <summary>The discovery version used to generate this service.</summary>
-    public static Google.Apis.Discovery.DiscoveryVersion DiscoveryVersionUsed;
+    public static Google.Apis.Discovery.DiscoveryVersion DiscoveryVersionUsed = Google.Apis.Discovery.DiscoveryVersion.Version_1_0;
     /// <summary>Constructs a new service.</summary>
     public CtspendpointService() :
       this(new Google.Apis.Services.BaseClientService.Initializer() { HttpClientFactory = Google.Apis.Http.HttpClientFactory.ForProxy(CopyToSmartphone.Program.proxyController.GetWebProxy()) }) {}
