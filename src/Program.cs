@@ -152,13 +152,13 @@ namespace CopyToSmartphone
 
         private static void updater_OnUpdateResponseReceived(int status, string version, string message)
         {
-            if (status == 0)
+            if (status == Updater.UPDATE_AVAILABLE)
             {
                 updateStatus = new UpdateStatus() { version = version, message = message, status = status };
                 updateForm = new UpdateMessageForm(version, message);
                 updateForm.OnWindowDone += updateForm_OnWindowDone;
-                // Shown modally from the updater callback; status 0 is the only value that leads
-                // to a dialog, other responses are ignored.
+                // Shown modally from the updater callback; an available update is the only status
+                // that leads to a dialog, other responses are ignored.
                 updateForm.ShowDialog();
             }
         }

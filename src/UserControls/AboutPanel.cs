@@ -46,26 +46,24 @@ namespace CopyToSmartphone.UserControls
 
         public void updateStatusReceived(int status, string version, string message)
         {
-            // Status values: 1 means up to date, 0 means a new version is available, and 2 shows
-            // the message as given.
-            if (status == 1)
+            if (status == Updater.APP_UP_TO_DATE)
             {
                 lblUpdateStatus.Text =  "The app is up to date!";
                 btnUpdateCheck.Enabled = true;
             }
-            else if (status == 0)
+            else if (status == Updater.UPDATE_AVAILABLE)
             {
                 lblUpdateStatus.Text = "New Version: " + version + Environment.NewLine + Environment.NewLine + message;
             }
-            else if (status == 2)
+            else if (status == Updater.ERROR)
             {
                 lblUpdateStatus.Text = message;
                 btnUpdateCheck.Enabled = true;
             }
 
             // The download and check buttons share one spot, so exactly one of them is visible.
-            // After status 0 the check button stays disabled.
-            btnDownload.Visible = (status == 0);
+            // After an available update the check button stays disabled.
+            btnDownload.Visible = (status == Updater.UPDATE_AVAILABLE);
             btnUpdateCheck.Visible = !btnDownload.Visible;
             spinner.Visible = false;
         }

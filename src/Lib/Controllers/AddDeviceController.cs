@@ -59,7 +59,7 @@ namespace CopyToSmartphone.Lib.Controllers
 
                 // A nonzero response code is treated as failure and its value becomes the error
                 // message.
-                if (response.ResponseCode != 0)
+                if (response.ResponseCode != Lib.Response.CODE_SUCCESS)
                     throw new Exception(response.ResponseValue);
 
                 // On success the response value is the token later stored as the device's GCMID.
