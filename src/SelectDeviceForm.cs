@@ -63,12 +63,7 @@ namespace CopyToSmartphone
 
         private void PositionToBottomRight()
         {
-            var x = 0;
-            var y = 0;
-            
-            x = Screen.PrimaryScreen.WorkingArea.Width - Width;
-            y = Screen.PrimaryScreen.WorkingArea.Height - Height;
-            this.Location = new Point(x, y);
+            this.Location = new Point(Screen.PrimaryScreen.WorkingArea.Width - Width, Screen.PrimaryScreen.WorkingArea.Height - Height);
         }
 
         private void AddDevicesAndAdjustHeight()

@@ -94,7 +94,7 @@ namespace CopyToSmartphone.Lib
         {
             // The action follows its own "|" separator, so this output parses back through the
             // parsing constructor; a reply without text gives an empty text.
-            string result = responseCode + "" + "|" + responseString?.Trim();
+            string result = responseCode + "|" + responseString?.Trim();
 
             if (responseAction != null)
                 result += "|" + responseAction.toString();

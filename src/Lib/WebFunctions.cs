@@ -13,19 +13,12 @@ namespace CopyToSmartphone.Lib
     {
         public static WebResponse RegisterPC(string uid)
         {
-            WebResponse resp;
-
-            resp = new CtspendpointService().RegisterPC(uid).Execute();
-
-
-            return resp;
+            return new CtspendpointService().RegisterPC(uid).Execute();
         }
 
         public static WebResponse PushToDevice(DeviceEntity d, CopyString copyString)
         {
-            WebResponse resp;
-
-            resp = new CtspendpointService().PushToDevice(d.GCMID, copyString.ToString()).Execute();
+            WebResponse resp = new CtspendpointService().PushToDevice(d.GCMID, copyString.ToString()).Execute();
 
 
             // Parse after the call so a server action, such as a changed device ID or a removed
@@ -41,13 +34,11 @@ namespace CopyToSmartphone.Lib
 
 
 
-            WebResponse resp;
-
            // The stored PC ID is kept encrypted in settings and must be decrypted before it is
            // sent.
            string uid = Encryption.Decrypt(Settings.Default.PCID);
 
-            resp = new CtspendpointService().StartPushToPC(uid, d.GCMID).Execute();
+            WebResponse resp = new CtspendpointService().StartPushToPC(uid, d.GCMID).Execute();
             parseResponse(d, resp);
 
 

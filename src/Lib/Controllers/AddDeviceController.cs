@@ -1,4 +1,3 @@
-using PrisaNix.Apis.instacopyweb.Ctspendpoint.v1.Data;
 using System;
 using System.Data.Entity.Core;
 using System.Threading;

@@ -50,10 +50,9 @@ namespace CopyToSmartphone.Lib.Web
             {
                 WebClient webClient = new WebClient();
                 webClient.Proxy = Program.proxyController.GetWebProxy();
-                var r = new Random();
                 // The random query value makes each request URL differ, keeping caches from
                 // serving a stale version.
-                int p = r.Next();
+                int p = new Random().Next();
 
                 if (fromUI)
                     Thread.Sleep(500);

@@ -86,9 +86,8 @@ namespace CopyToSmartphone.UserControls.Gen
             Font oldFont = lblText.Font;
             lblText.Font = newFont;
             oldFont.Dispose();
-            var size2 = new Size(lblText.Width, lblText.Height);
-            Size proposedSize = TextRenderer.MeasureText(lblText.Text, newFont, size2);
-            float proportionalIncrease = (float)proposedSize.Width / (float)lblText.Width;
+            Size proposedSize = TextRenderer.MeasureText(lblText.Text, newFont, lblText.Size);
+            float proportionalIncrease = (float)proposedSize.Width / lblText.Width;
             // Shrinks only when the text is both wider than the label and taller than 60 px, so
             // short single-line text keeps the larger font.
             if (proportionalIncrease > 1 && proposedSize.Height > 60)
@@ -108,7 +107,7 @@ namespace CopyToSmartphone.UserControls.Gen
             // Adds one to the width ratio so it becomes a growth factor; e.g. a ratio of 0.8 makes
             // the height 1.8 times larger, capped at the label's 700 px maximum, plus 15 px.
             proportionalIncrease++;
-            lblText.Height = ((Math.Min((int)(lblText.Height * proportionalIncrease), lblText.MaximumSize.Height)))+15;
+            lblText.Height = Math.Min((int)(lblText.Height * proportionalIncrease), lblText.MaximumSize.Height)+15;
 
             // The last item gets 10 px of bottom margin instead of 3.
             this.Height = lblText.Top + lblText.Height + (isLast?10:3);

@@ -166,7 +166,7 @@ namespace CopyToSmartphone.UserControls.Settings
 
                 try
                 {
-                    System.Uri testAddress = new Uri(txtProxyAddress.Text + ":" + txtProxyPort.Text);
+                    new Uri(txtProxyAddress.Text + ":" + txtProxyPort.Text);
                 }catch
                 {
                     lblError.Text = "Invalid Proxy details. The address must begin with http(s)://";
@@ -206,7 +206,7 @@ namespace CopyToSmartphone.UserControls.Settings
             // even under None or Auto-Detect, where the port was not checked and may be empty (0).
             int saveport;
             int.TryParse(txtProxyPort.Text, out saveport);
-            Program.proxyController.SaveToSettings(Convert.ToInt32(savemode), 
+            Program.proxyController.SaveToSettings(savemode, 
                 chkProxyAuthReq.Checked, 
                 txtProxyAddress.Text, 
                 saveport, 
@@ -223,7 +223,6 @@ namespace CopyToSmartphone.UserControls.Settings
         /// </summary>
         private void txtProxyPort_KeyPress(object sender, KeyPressEventArgs e)
         {
-            MetroTextBox txt = (MetroTextBox)sender;
             int val = 0;
             // Each keystroke is tested on its own, so only the digits 0 to 9 get through. Control
             // keys such as Backspace also pass, so the field can still be edited.
