@@ -142,11 +142,11 @@ namespace CopyToSmartphone
                     // the first nine are reachable by key.
                     if (n > 0 && n <= deviceCount)
                     {
-                        // Clearing this before HideForm closes the form keeps FormClosing from
+                        // Clearing this before CloseForm closes the form keeps FormClosing from
                         // reporting "no device" for a valid key choice.
                         OnNoDeviceSelected = null;
 
-                        HideForm();
+                        CloseForm();
 
                         // Stops the timeout thread so it does not try to close the form again
                         // later.
@@ -179,12 +179,12 @@ namespace CopyToSmartphone
             {
                 // Invoke throws once the form is already closed or disposed, and that exception is
                 // swallowed.
-                Invoke(new VoidParamlessDelegate(HideForm));
+                Invoke(new VoidParamlessDelegate(CloseForm));
             }
             catch { }
         }
         
-        private void HideForm()
+        private void CloseForm()
         {
             Close();
         }

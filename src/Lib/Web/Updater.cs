@@ -22,7 +22,7 @@ namespace CopyToSmartphone.Lib.Web
 
         public event UpdateDelegate OnUpdateResponseReceived;
 
-        private Thread t;
+        private Thread checkThread;
         private bool fromUI;
 
         public const int UPDATE_AVAILABLE = 0;
@@ -34,14 +34,14 @@ namespace CopyToSmartphone.Lib.Web
             this.fromUI = fromUI;
             // Runs on a background thread so a pending check never keeps the process alive at
             // exit.
-            t = new Thread(() => UpdateCheck());
-            t.IsBackground = true;
+            checkThread = new Thread(() => UpdateCheck());
+            checkThread.IsBackground = true;
         }
 
         public void StartCheck()
         {
             // A Thread can be started only once, so each Updater performs a single check.
-            t.Start();
+            checkThread.Start();
         }
         
         private void UpdateCheck(int retryCount = 0)
